@@ -1,6 +1,6 @@
 # Builds the program, the tests and the stand-ins in stubs/ into out/; `make test` runs the tests,
 # `make run` starts the program under Xvfb on the driver state in WMAUDUSER_STATE.
-NUNIT = $(HOME)/.nuget/packages/nunit.consolerunner/3.22.0/tools/nunit3-console.exe
+NUNIT = $(or $(NUGET_PACKAGES),$(HOME)/.nuget/packages)/nunit.consolerunner/3.22.0/tools/nunit3-console.exe
 
 build:
 	dotnet build tests/obmero.Tests.csproj -c Release -o out
