@@ -107,7 +107,8 @@ namespace obmero
 
         /// <summary>
         /// Each flag is written and checked separately. If aec fails, nocaptureproc is still
-        /// written, and under persist only the flag that succeeded updates its baseline.
+        /// written, and under persist only the flag that succeeded updates its baseline. Any
+        /// failure is shown to the user afterwards.
         /// </summary>
         private void ChangeState(bool aecEnabeled, bool enhancementsDisabled, bool persist)
         {
@@ -135,6 +136,11 @@ namespace obmero
                 {
                     m_enhancementWasDisabled = enhancementsDisabled;
                 }
+            }
+
+            if (err != "")
+            {
+                MessageBox.Show(err);
             }
         }
 
